@@ -57,7 +57,10 @@ namespace AHunspell
         {
             try
             {
-                oHunspell.Add(custDic);
+                foreach (String word in System.IO.File.ReadAllLines(custDic))
+                {
+                    oHunspell.Add(word);
+                }
             }
             catch (Exception exc)
             {

@@ -38,9 +38,10 @@ public class SpellTests
     [Fact]
     public void AddedWordsSpell()
     {
+        File.WriteAllText("c.dic", "fox\nowl\n");
         spell.add("dog");
-        Assert.True(spell.addCustomDic("fox"));
-        Assert.True(spell.spell("dog") && spell.spell("fox"));
-        Assert.False(new Spell().addCustomDic("fox"));
+        Assert.True(spell.addCustomDic("c.dic"));
+        Assert.True(spell.spell("dog") && spell.spell("fox") && spell.spell("owl"));
+        Assert.False(new Spell().addCustomDic("c.dic"));
     }
 }
